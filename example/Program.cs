@@ -1,5 +1,4 @@
-// Plays the tracker's part: creates the plug-in's [Plugin] classes with a registry, opens a window of
-// the class given and prints the provider's status for the process name given.
+// Plays the tracker's part: args are a process name and the class of the window in front.
 using System;
 using System.Linq;
 using System.Windows.Automation;
