@@ -17,12 +17,11 @@ namespace Plugins.InternetExplorer10
         /// </summary>
         public PluginRegistrator(IServiceRegistry serviceRegistry)
         {
-            // Windows 7 reports version 6.1, so registration needs major 6 or later and then minor
-            // 1 or later. Because minor is tested on its own, a major version above 6 with minor 0
-            // registers nothing.
+            // Windows 7 reports version 6.1, so registration needs major 6 or later and, on major 6,
+            // minor 1 or later.
             if (Environment.OSVersion.Version.Major >= 6)
             {
-                if (Environment.OSVersion.Version.Minor >= 1)
+                if (Environment.OSVersion.Version.Major > 6 || Environment.OSVersion.Version.Minor >= 1)
                 {
                     // Both services are registered as single instances only on this path, so on
                     // earlier systems neither the retriever nor the provider exists.
